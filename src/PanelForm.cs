@@ -95,11 +95,12 @@ namespace ScrumTaskBoard
             donepanel.DragEnter += new DragEventHandler(Donepanel_DragEnter);
             donepanel.DragDrop += new DragEventHandler(Donepanel_DragDrop);
 
-            // This needs at least one task in the list; with an empty list the indexing throws.
-            selectButton = btnList[0];
-
-
-            selectButton.MouseDown += new MouseEventHandler(SelectButton_MouseDown);
+            // The first card, when there is one, is the card that the drag picks up.
+            if (btnList.Count > 0)
+            {
+                selectButton = btnList[0];
+                selectButton.MouseDown += new MouseEventHandler(SelectButton_MouseDown);
+            }
         }
 
         /// <summary>
