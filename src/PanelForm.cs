@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace ScrumTaskBoard
@@ -9,8 +10,8 @@ namespace ScrumTaskBoard
     public partial class PanelForm : Form
     {
         /// <summary>
-        /// Card picked up by the drag in SelectButton_MouseDown; the constructor sets it to the
-        /// first card.
+        /// Card picked up by the drag in SelectButton_MouseDown: the card that was pressed or
+        /// clicked.
         /// </summary>
         Button selectButton = new Button();
 
@@ -20,7 +21,7 @@ namespace ScrumTaskBoard
         public List<Button> btnList = new List<Button>();
 
         /// <summary>
-        /// Running vertical offset, grown by 40 before each card is placed.
+        /// Vertical offset of the card being placed: 40 for each card up to it in its column.
         /// </summary>
         public int i = 0;
 
@@ -37,10 +38,10 @@ namespace ScrumTaskBoard
                 btn.Width = 150;
                 btn.Height = 40;
                 btn.Visible = true;
-                // i is increased before use, so the first card sits at y = 44, the second at 84,
-                // and so on. The offset is shared by all columns, so cards in different columns do
-                // not start at the top.
-                btn.Location = new System.Drawing.Point(0, 4 + (i += 40));
+                // Each column stacks its own cards: its first card sits at y = 44, the next at 84,
+                // and so on.
+                i = 40 * Singleton.Instance.listTodo.Take(btnList.Count + 1).Count(t => t.HangiPanel == tdo.HangiPanel);
+                btn.Location = new System.Drawing.Point(0, 4 + i);
                 btn.BackColor = System.Drawing.Color.White;
                 // Clicking a card opens its details and advances it one column.
                 btn.Click += new System.EventHandler(this.SelectButton_MouseDown);
@@ -95,7 +96,7 @@ namespace ScrumTaskBoard
             donepanel.DragEnter += new DragEventHandler(Donepanel_DragEnter);
             donepanel.DragDrop += new DragEventHandler(Donepanel_DragDrop);
 
-            // The first card, when there is one, is the card that the drag picks up.
+            // The first card, when there is one, also starts the drag on mouse down.
             if (btnList.Count > 0)
             {
                 selectButton = btnList[0];
@@ -111,6 +112,8 @@ namespace ScrumTaskBoard
             
             // DoDragDrop blocks until the drag ends, so the details form opens only after any
             // drop.
+            selectButton = (Button)sender;
+            Control column = selectButton.Parent;
             selectButton.DoDragDrop(selectButton, DragDropEffects.Move);
             
             TaskEkleForm taskEkleForm = new TaskEkleForm();
@@ -118,11 +121,10 @@ namespace ScrumTaskBoard
             this.Hide();
             Button btn = (Button)sender;
             
-            // Cards are matched by their text, so every task with the same description is shown
-            // and advanced.
+            // btnList follows the list's order, so the card's place finds its own task.
             foreach (var tdo in Singleton.Instance.listTodo)
             {
-                if (btn.Text == tdo.İsinAciklamasi)
+                if (btnList.IndexOf(btn) == Singleton.Instance.listTodo.IndexOf(tdo))
                 {
                     taskEkleForm.txtprojeno.Text = tdo.ProjeNo.ToString();
                     taskEkleForm.txtprojeadi.Text = tdo.ProjeAdi;
@@ -133,8 +135,9 @@ namespace ScrumTaskBoard
                     taskEkleForm.txtnotlar.Text = tdo.Notlar;
                     taskEkleForm.txttahminisüre.Text = tdo.TahminiSüre;
                     taskEkleForm.txtgerceklesensüre.Text = tdo.GerceklesenSüre;
-                    // Done (4) is the last column, so the index stops there.
-                    if (tdo.HangiPanel != 4)
+                    // Done (4) is the last column, so the index stops there. A card dropped on
+                    // another column has already taken that column.
+                    if (tdo.HangiPanel != 4 && selectButton.Parent == column)
                     {
                         tdo.HangiPanel += 1;
                     }
@@ -148,58 +151,62 @@ namespace ScrumTaskBoard
         private void Donepanel_DragDrop(object sender, DragEventArgs e)
         {
             Button btn = (Button)e.Data.GetData(typeof(Button));
-            // Reparenting the button moves it between columns. This changes only the display;
-            // HangiPanel is left as it was.
+            // Reparenting the button moves it between columns; the task takes the new column.
             btn.Parent = (Panel)sender;
+            Singleton.Instance.listTodo[btnList.IndexOf(btn)].HangiPanel = 4;
         }
 
         private void Checkpanel_DragDrop(object sender, DragEventArgs e)
         {
             Button btn = (Button)e.Data.GetData(typeof(Button));
             btn.Parent = (Panel)sender;
+            Singleton.Instance.listTodo[btnList.IndexOf(btn)].HangiPanel = 3;
         }
 
         private void Revisionpanel_DragDrop(object sender, DragEventArgs e)
         {
             Button btn = (Button)e.Data.GetData(typeof(Button));
             btn.Parent = (Panel)sender;
+            Singleton.Instance.listTodo[btnList.IndexOf(btn)].HangiPanel = 2;
         }
 
         private void İnprogresspanel_DragDrop(object sender, DragEventArgs e)
         {
             Button btn = (Button)e.Data.GetData(typeof(Button));
             btn.Parent = (Panel)sender;
+            Singleton.Instance.listTodo[btnList.IndexOf(btn)].HangiPanel = 1;
         }
 
         private void Todopanel_DragDrop(object sender, DragEventArgs e)
         {
             Button btn = (Button)e.Data.GetData(typeof(Button));
             btn.Parent = (Panel)sender;
+            Singleton.Instance.listTodo[btnList.IndexOf(btn)].HangiPanel = 0;
         }
 
         private void Donepanel_DragEnter(object sender, DragEventArgs e)
         {
-            e.Effect = DragDropEffects.Move;
+            e.Effect = e.Data.GetDataPresent(typeof(Button)) ? DragDropEffects.Move : DragDropEffects.None;
         }
 
         private void Checkpanel_DragEnter(object sender, DragEventArgs e)
         {
-            e.Effect = DragDropEffects.Move;
+            e.Effect = e.Data.GetDataPresent(typeof(Button)) ? DragDropEffects.Move : DragDropEffects.None;
         }
 
         private void Revisionpanel_DragEnter(object sender, DragEventArgs e)
         {
-            e.Effect = DragDropEffects.Move;
+            e.Effect = e.Data.GetDataPresent(typeof(Button)) ? DragDropEffects.Move : DragDropEffects.None;
         }
 
         private void İnprogresspanel_DragEnter(object sender, DragEventArgs e)
         {
-            e.Effect = DragDropEffects.Move;
+            e.Effect = e.Data.GetDataPresent(typeof(Button)) ? DragDropEffects.Move : DragDropEffects.None;
         }
 
         private void Todopanel_DragEnter(object sender, DragEventArgs e)
         {
-            e.Effect = DragDropEffects.Move;
+            e.Effect = e.Data.GetDataPresent(typeof(Button)) ? DragDropEffects.Move : DragDropEffects.None;
         }
 
         private void PanelForm_Load(object sender, EventArgs e)

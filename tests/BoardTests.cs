@@ -135,6 +135,17 @@ namespace ScrumTaskBoard.Tests
             Assert.Same(board.Controls[column], Assert.Single(board.btnList).Parent);
         }
 
+        [Fact]
+        public void EachColumnStacksItsOwnCardsFromTheTop()
+        {
+            AddTask(4);
+            AddTask(0);
+
+            var board = new PanelForm();
+
+            Assert.Equal(board.btnList[0].Top, board.btnList[1].Top);
+        }
+
         // The board is never shown: on a shown board Mono's DoDragDrop waits for a mouse release.
         [Theory]
         [InlineData(0, 1)]
@@ -156,14 +167,14 @@ namespace ScrumTaskBoard.Tests
         }
 
         [Theory]
-        [InlineData(4, "todopanel")]
-        [InlineData(0, "inprogresspanel")]
-        [InlineData(0, "revisionpanel")]
-        [InlineData(0, "checkpanel")]
-        [InlineData(0, "donepanel")]
-        public void CardDroppedOnAColumnMovesIntoIt(byte from, string column)
+        [InlineData(4, "todopanel", 0)]
+        [InlineData(0, "inprogresspanel", 1)]
+        [InlineData(0, "revisionpanel", 2)]
+        [InlineData(0, "checkpanel", 3)]
+        [InlineData(0, "donepanel", 4)]
+        public void CardDroppedOnAColumnMovesIntoIt(byte from, string column, byte to)
         {
-            AddTask(from);
+            var todo = AddTask(from);
             var board = new PanelForm();
             Button card = board.btnList[0];
 
@@ -171,6 +182,7 @@ namespace ScrumTaskBoard.Tests
                 new DragEventArgs(new DataObject(card), 0, 0, 0, DragDropEffects.Move, DragDropEffects.Move));
 
             Assert.Same(board.Controls[column], card.Parent);
+            Assert.Equal(to, todo.HangiPanel);
         }
 
         [Theory]
