@@ -119,12 +119,11 @@ namespace ScrumTaskBoard
             TaskEkleForm taskEkleForm = new TaskEkleForm();
             taskEkleForm.Show();
             this.Hide();
-            Button btn = (Button)sender;
             
             // btnList follows the list's order, so the card's place finds its own task.
             foreach (var tdo in Singleton.Instance.listTodo)
             {
-                if (btnList.IndexOf(btn) == Singleton.Instance.listTodo.IndexOf(tdo))
+                if (btnList.IndexOf(selectButton) == Singleton.Instance.listTodo.IndexOf(tdo))
                 {
                     taskEkleForm.txtprojeno.Text = tdo.ProjeNo.ToString();
                     taskEkleForm.txtprojeadi.Text = tdo.ProjeAdi;
