@@ -110,10 +110,10 @@ namespace ScrumTaskBoard
         private void SelectButton_MouseDown(object sender, EventArgs e)
         {
             
-            // DoDragDrop blocks until the drag ends, so the details form opens only after any
-            // drop.
             selectButton = (Button)sender;
             Control column = selectButton.Parent;
+            // DoDragDrop blocks until the drag ends, so the details form opens only after any
+            // drop.
             selectButton.DoDragDrop(selectButton, DragDropEffects.Move);
             
             TaskEkleForm taskEkleForm = new TaskEkleForm();
